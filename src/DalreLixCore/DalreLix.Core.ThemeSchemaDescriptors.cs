@@ -1,6 +1,5 @@
 #nullable enable
 
-using DalreLix.Theme;
 using DalreLix.Theme.DesignTokens;
 using DalreLix.Theme.Resources;
 using DalreLix.Theme.Schema;

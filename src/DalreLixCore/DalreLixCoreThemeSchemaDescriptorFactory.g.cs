@@ -1,8 +1,6 @@
-using DalreLix.Theme;
 using DalreLix.Theme.DesignTokens;
 using DalreLix.Theme.Resources;
 using DalreLix.Theme.Schema;
-using DalreLix.Theme.Style;
 using DalreLix.Controls;
 using Avalonia;
 using Avalonia.Controls;
@@ -11,7 +9,7 @@ using Avalonia.Media;
 
 namespace DalreLix.Generated.DalreLixCore;
 
-internal static class GeneratedThemeSchemaDescriptorFactory
+internal static partial class GeneratedThemeSchemaDescriptorFactory
 {
     internal static TokenDescriptor CreateGlobalTokenDescriptor_UniformlyMarginLG()
     {

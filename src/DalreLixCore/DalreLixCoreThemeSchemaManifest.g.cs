@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DalreLix.Controls;
-using DalreLix.Theme;
 using DalreLix.Theme.Schema;
 
 namespace DalreLix.Generated.DalreLixCore;

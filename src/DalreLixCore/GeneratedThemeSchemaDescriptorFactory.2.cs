@@ -1,4 +1,3 @@
-using DalreLix.Theme;
 using DalreLix.Theme.DesignTokens;
 using DalreLix.Theme.Resources;
 using DalreLix.Theme.Schema;

@@ -1,27 +1,13 @@
 namespace DalreLix.Generated.DalreLixCore;
 
-using DalreLix.Localization;
-
 using System.Collections.Concurrent;
 using System.ComponentModel.Design;
 using DalreLix.Controls;
-using DalreLix.Icon;
-using DalreLix.MotionScene;
-using DalreLix.Theme;
 using DalreLix.Theme.DesignTokens;
 using DalreLix.Theme.Resources;
-using DalreLix.Theme.Runtime;
 using DalreLix.Theme.Schema;
-using DalreLix.Theme.Styling;
-using DalreLix.Theme.Styling.PaletteProcessors;
-using DalreLix.Theme.TokenBinding;
-using DalreLix.Theme.TokenBinding.Assignment;
-using DalreLix.Theme.TokenBinding.Policy;
-using DalreLix.Theme.Utils;
-using DalreLix.Theme.Utils.Blur;
 using Avalonia;
 using Avalonia.Controls;
-using Avalonia.Effects;
 using Avalonia.Logging;
 using Avalonia.Media;
 using Avalonia.Rendering;

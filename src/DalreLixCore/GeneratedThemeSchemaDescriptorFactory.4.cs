@@ -1,4 +1,3 @@
-using DalreLix.Theme;
 using DalreLix.Theme.DesignTokens;
 using DalreLix.Theme.Resources;
 using DalreLix.Theme.Schema;
@@ -10,7 +9,7 @@ namespace DalreLix.Generated.DalreLixCore;
 /// Each factory builds one descriptor for one global token; the order values run consecutively from
 /// 70 to 86 in name order, so a token added between two others shifts every later order by one.
 /// </summary>
-internal static class GeneratedThemeSchemaDescriptorFactory
+internal static partial class GeneratedThemeSchemaDescriptorFactory
 {
     internal static TokenDescriptor CreateGlobalTokenDescriptor_ColorPrimaryText()
     {

@@ -1,7 +1,6 @@
 #pragma warning disable CS8019
 using System;
 using Avalonia.Media;
-using DalreLix.Theme;
 using DalreLix.Theme.Schema;
 using DalreLix.Theme.DesignTokens;
 

@@ -1,7 +1,6 @@
 using DalreLix.Theme.DesignTokens;
 using DalreLix.Theme.Schema;
 using DalreLix.Theme.Resources;
-using DalreLix.Theme;
 using Avalonia.Media;
 
 namespace DalreLix.Generated.DalreLixCore
@@ -21,20 +20,20 @@ namespace DalreLix.Generated.DalreLixCore
             // will land on the wrong property.
             return new TokenDescriptor(
                 name: "FontFamily",
-                id: 123,
+                globalTokenIndex: 123,
                 stage: TokenStage.Literal,
                 valueType: typeof(FontFamily),
-                tokenKind: SharedTokenKind.FontFamily,
+                sharedToken: SharedTokenKind.FontFamily,
                 parse: static value => DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<FontFamily>(value),
                 format: static value => DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<FontFamily>((FontFamily)value),
-                getTypedValue: static token => ((DesignToken)token).FontFamily,
-                setTypedValue: static (token, value) => ((DesignToken)token).FontFamily = (FontFamily)value,
+                getSeedValue: static token => ((DesignToken)token).FontFamily,
+                setSeedValue: static (token, value) => ((DesignToken)token).FontFamily = (FontFamily)value,
                 getResourceValue: static token => DalreLix.Theme.Schema.ThemeResourceValue.Project(((DesignToken)token).FontFamily));
         }
 
         /// <summary>
         /// FontHeight is marked Derived, so its value comes from other tokens rather than being set
-        /// as a literal. A value written through setTypedValue can therefore be replaced whenever
+        /// as a literal. A value written through setSeedValue can therefore be replaced whenever
         /// the derived stage runs again.
         /// </summary>
         internal static TokenDescriptor CreateGlobalTokenDescriptor_FontHeight()
@@ -44,14 +43,14 @@ namespace DalreLix.Generated.DalreLixCore
             // the same conversion pair.
             return new TokenDescriptor(
                 name: "FontHeight",
-                id: 124,
+                globalTokenIndex: 124,
                 stage: TokenStage.Derived,
                 valueType: typeof(double),
-                tokenKind: SharedTokenKind.FontHeight,
+                sharedToken: SharedTokenKind.FontHeight,
                 parse: static value => DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<double>(value),
                 format: static value => DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<double>((double)value),
-                getTypedValue: static token => ((DesignToken)token).FontHeight,
-                setTypedValue: static (token, value) => ((DesignToken)token).FontHeight = (double)value,
+                getSeedValue: static token => ((DesignToken)token).FontHeight,
+                setSeedValue: static (token, value) => ((DesignToken)token).FontHeight = (double)value,
                 getResourceValue: static token => DalreLix.Theme.Schema.ThemeResourceValue.Project(((DesignToken)token).FontHeight));
         }
 
@@ -63,14 +62,14 @@ namespace DalreLix.Generated.DalreLixCore
         {
             return new TokenDescriptor(
                 name: "FontHeightLG",
-                id: 125,
+                globalTokenIndex: 125,
                 stage: TokenStage.Derived,
                 valueType: typeof(double),
-                tokenKind: SharedTokenKind.FontHeightLG,
+                sharedToken: SharedTokenKind.FontHeightLG,
                 parse: static value => DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<double>(value),
                 format: static value => DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<double>((double)value),
-                getTypedValue: static token => ((DesignToken)token).FontHeightLG,
-                setTypedValue: static (token, value) => ((DesignToken)token).FontHeightLG = (double)value,
+                getSeedValue: static token => ((DesignToken)token).FontHeightLG,
+                setSeedValue: static (token, value) => ((DesignToken)token).FontHeightLG = (double)value,
                 getResourceValue: static token => DalreLix.Theme.Schema.ThemeResourceValue.Project(((DesignToken)token).FontHeightLG));
         }
 
@@ -82,14 +81,14 @@ namespace DalreLix.Generated.DalreLixCore
         {
             return new TokenDescriptor(
                 name: "FontHeightSM",
-                id: 126,
+                globalTokenIndex: 126,
                 stage: TokenStage.Derived,
                 valueType: typeof(double),
-                tokenKind: SharedTokenKind.FontHeightSM,
+                sharedToken: SharedTokenKind.FontHeightSM,
                 parse: static value => DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<double>(value),
                 format: static value => DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<double>((double)value),
-                getTypedValue: static token => ((DesignToken)token).FontHeightSM,
-                setTypedValue: static (token, value) => ((DesignToken)token).FontHeightSM = (double)value,
+                getSeedValue: static token => ((DesignToken)token).FontHeightSM,
+                setSeedValue: static (token, value) => ((DesignToken)token).FontHeightSM = (double)value,
                 getResourceValue: static token => DalreLix.Theme.Schema.ThemeResourceValue.Project(((DesignToken)token).FontHeightSM));
         }
 
@@ -102,14 +101,14 @@ namespace DalreLix.Generated.DalreLixCore
         {
             return new TokenDescriptor(
                 name: "FontSize",
-                id: 127,
+                globalTokenIndex: 127,
                 stage: TokenStage.Literal,
                 valueType: typeof(double),
-                tokenKind: SharedTokenKind.FontSize,
+                sharedToken: SharedTokenKind.FontSize,
                 parse: static value => DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<double>(value),
                 format: static value => DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<double>((double)value),
-                getTypedValue: static token => ((DesignToken)token).FontSize,
-                setTypedValue: static (token, value) => ((DesignToken)token).FontSize = (double)value,
+                getSeedValue: static token => ((DesignToken)token).FontSize,
+                setSeedValue: static (token, value) => ((DesignToken)token).FontSize = (double)value,
                 getResourceValue: static token => DalreLix.Theme.Schema.ThemeResourceValue.Project(((DesignToken)token).FontSize));
         }
 
@@ -121,14 +120,14 @@ namespace DalreLix.Generated.DalreLixCore
         {
             return new TokenDescriptor(
                 name: "FontSizeHeading1",
-                id: 128,
+                globalTokenIndex: 128,
                 stage: TokenStage.Derived,
                 valueType: typeof(double),
-                tokenKind: SharedTokenKind.FontSizeHeading1,
+                sharedToken: SharedTokenKind.FontSizeHeading1,
                 parse: static value => DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<double>(value),
                 format: static value => DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<double>((double)value),
-                getTypedValue: static token => ((DesignToken)token).FontSizeHeading1,
-                setTypedValue: static (token, value) => ((DesignToken)token).FontSizeHeading1 = (double)value,
+                getSeedValue: static token => ((DesignToken)token).FontSizeHeading1,
+                setSeedValue: static (token, value) => ((DesignToken)token).FontSizeHeading1 = (double)value,
                 getResourceValue: static token => DalreLix.Theme.Schema.ThemeResourceValue.Project(((DesignToken)token).FontSizeHeading1));
         }
 
@@ -139,14 +138,14 @@ namespace DalreLix.Generated.DalreLixCore
         {
             return new TokenDescriptor(
                 name: "FontSizeHeading2",
-                id: 129,
+                globalTokenIndex: 129,
                 stage: TokenStage.Derived,
                 valueType: typeof(double),
-                tokenKind: SharedTokenKind.FontSizeHeading2,
+                sharedToken: SharedTokenKind.FontSizeHeading2,
                 parse: static value => DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<double>(value),
                 format: static value => DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<double>((double)value),
-                getTypedValue: static token => ((DesignToken)token).FontSizeHeading2,
-                setTypedValue: static (token, value) => ((DesignToken)token).FontSizeHeading2 = (double)value,
+                getSeedValue: static token => ((DesignToken)token).FontSizeHeading2,
+                setSeedValue: static (token, value) => ((DesignToken)token).FontSizeHeading2 = (double)value,
                 getResourceValue: static token => DalreLix.Theme.Schema.ThemeResourceValue.Project(((DesignToken)token).FontSizeHeading2));
         }
 
@@ -157,14 +156,14 @@ namespace DalreLix.Generated.DalreLixCore
         {
             return new TokenDescriptor(
                 name: "FontSizeHeading3",
-                id: 130,
+                globalTokenIndex: 130,
                 stage: TokenStage.Derived,
                 valueType: typeof(double),
-                tokenKind: SharedTokenKind.FontSizeHeading3,
+                sharedToken: SharedTokenKind.FontSizeHeading3,
                 parse: static value => DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<double>(value),
                 format: static value => DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<double>((double)value),
-                getTypedValue: static token => ((DesignToken)token).FontSizeHeading3,
-                setTypedValue: static (token, value) => ((DesignToken)token).FontSizeHeading3 = (double)value,
+                getSeedValue: static token => ((DesignToken)token).FontSizeHeading3,
+                setSeedValue: static (token, value) => ((DesignToken)token).FontSizeHeading3 = (double)value,
                 getResourceValue: static token => DalreLix.Theme.Schema.ThemeResourceValue.Project(((DesignToken)token).FontSizeHeading3));
         }
 
@@ -175,14 +174,14 @@ namespace DalreLix.Generated.DalreLixCore
         {
             return new TokenDescriptor(
                 name: "FontSizeHeading4",
-                id: 131,
+                globalTokenIndex: 131,
                 stage: TokenStage.Derived,
                 valueType: typeof(double),
-                tokenKind: SharedTokenKind.FontSizeHeading4,
+                sharedToken: SharedTokenKind.FontSizeHeading4,
                 parse: static value => DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<double>(value),
                 format: static value => DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<double>((double)value),
-                getTypedValue: static token => ((DesignToken)token).FontSizeHeading4,
-                setTypedValue: static (token, value) => ((DesignToken)token).FontSizeHeading4 = (double)value,
+                getSeedValue: static token => ((DesignToken)token).FontSizeHeading4,
+                setSeedValue: static (token, value) => ((DesignToken)token).FontSizeHeading4 = (double)value,
                 getResourceValue: static token => DalreLix.Theme.Schema.ThemeResourceValue.Project(((DesignToken)token).FontSizeHeading4));
         }
 
@@ -193,14 +192,14 @@ namespace DalreLix.Generated.DalreLixCore
         {
             return new TokenDescriptor(
                 name: "FontSizeHeading5",
-                id: 132,
+                globalTokenIndex: 132,
                 stage: TokenStage.Derived,
                 valueType: typeof(double),
-                tokenKind: SharedTokenKind.FontSizeHeading5,
+                sharedToken: SharedTokenKind.FontSizeHeading5,
                 parse: static value => DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<double>(value),
                 format: static value => DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<double>((double)value),
-                getTypedValue: static token => ((DesignToken)token).FontSizeHeading5,
-                setTypedValue: static (token, value) => ((DesignToken)token).FontSizeHeading5 = (double)value,
+                getSeedValue: static token => ((DesignToken)token).FontSizeHeading5,
+                setSeedValue: static (token, value) => ((DesignToken)token).FontSizeHeading5 = (double)value,
                 getResourceValue: static token => DalreLix.Theme.Schema.ThemeResourceValue.Project(((DesignToken)token).FontSizeHeading5));
         }
 
@@ -213,14 +212,14 @@ namespace DalreLix.Generated.DalreLixCore
         {
             return new TokenDescriptor(
                 name: "FontSizeIcon",
-                id: 133,
+                globalTokenIndex: 133,
                 stage: TokenStage.Alias,
                 valueType: typeof(double),
-                tokenKind: SharedTokenKind.FontSizeIcon,
+                sharedToken: SharedTokenKind.FontSizeIcon,
                 parse: static value => DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<double>(value),
                 format: static value => DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<double>((double)value),
-                getTypedValue: static token => ((DesignToken)token).FontSizeIcon,
-                setTypedValue: static (token, value) => ((DesignToken)token).FontSizeIcon = (double)value,
+                getSeedValue: static token => ((DesignToken)token).FontSizeIcon,
+                setSeedValue: static (token, value) => ((DesignToken)token).FontSizeIcon = (double)value,
                 getResourceValue: static token => DalreLix.Theme.Schema.ThemeResourceValue.Project(((DesignToken)token).FontSizeIcon));
         }
 
@@ -231,14 +230,14 @@ namespace DalreLix.Generated.DalreLixCore
         {
             return new TokenDescriptor(
                 name: "FontSizeLG",
-                id: 134,
+                globalTokenIndex: 134,
                 stage: TokenStage.Derived,
                 valueType: typeof(double),
-                tokenKind: SharedTokenKind.FontSizeLG,
+                sharedToken: SharedTokenKind.FontSizeLG,
                 parse: static value => DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<double>(value),
                 format: static value => DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<double>((double)value),
-                getTypedValue: static token => ((DesignToken)token).FontSizeLG,
-                setTypedValue: static (token, value) => ((DesignToken)token).FontSizeLG = (double)value,
+                getSeedValue: static token => ((DesignToken)token).FontSizeLG,
+                setSeedValue: static (token, value) => ((DesignToken)token).FontSizeLG = (double)value,
                 getResourceValue: static token => DalreLix.Theme.Schema.ThemeResourceValue.Project(((DesignToken)token).FontSizeLG));
         }
 
@@ -249,14 +248,14 @@ namespace DalreLix.Generated.DalreLixCore
         {
             return new TokenDescriptor(
                 name: "FontSizeSM",
-                id: 135,
+                globalTokenIndex: 135,
                 stage: TokenStage.Derived,
                 valueType: typeof(double),
-                tokenKind: SharedTokenKind.FontSizeSM,
+                sharedToken: SharedTokenKind.FontSizeSM,
                 parse: static value => DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<double>(value),
                 format: static value => DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<double>((double)value),
-                getTypedValue: static token => ((DesignToken)token).FontSizeSM,
-                setTypedValue: static (token, value) => ((DesignToken)token).FontSizeSM = (double)value,
+                getSeedValue: static token => ((DesignToken)token).FontSizeSM,
+                setSeedValue: static (token, value) => ((DesignToken)token).FontSizeSM = (double)value,
                 getResourceValue: static token => DalreLix.Theme.Schema.ThemeResourceValue.Project(((DesignToken)token).FontSizeSM));
         }
 
@@ -267,14 +266,14 @@ namespace DalreLix.Generated.DalreLixCore
         {
             return new TokenDescriptor(
                 name: "FontSizeXL",
-                id: 136,
+                globalTokenIndex: 136,
                 stage: TokenStage.Derived,
                 valueType: typeof(double),
-                tokenKind: SharedTokenKind.FontSizeXL,
+                sharedToken: SharedTokenKind.FontSizeXL,
                 parse: static value => DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<double>(value),
                 format: static value => DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<double>((double)value),
-                getTypedValue: static token => ((DesignToken)token).FontSizeXL,
-                setTypedValue: static (token, value) => ((DesignToken)token).FontSizeXL = (double)value,
+                getSeedValue: static token => ((DesignToken)token).FontSizeXL,
+                setSeedValue: static (token, value) => ((DesignToken)token).FontSizeXL = (double)value,
                 getResourceValue: static token => DalreLix.Theme.Schema.ThemeResourceValue.Project(((DesignToken)token).FontSizeXL));
         }
 
@@ -290,14 +289,14 @@ namespace DalreLix.Generated.DalreLixCore
             // capture the value once when the descriptor is built.
             return new TokenDescriptor(
                 name: "FontWeightStrong",
-                id: 137,
+                globalTokenIndex: 137,
                 stage: TokenStage.Alias,
                 valueType: typeof(FontWeight),
-                tokenKind: SharedTokenKind.FontWeightStrong,
+                sharedToken: SharedTokenKind.FontWeightStrong,
                 parse: static value => DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<FontWeight>(value),
                 format: static value => DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<FontWeight>((FontWeight)value),
-                getTypedValue: static token => ((DesignToken)token).FontWeightStrong,
-                setTypedValue: static (token, value) => ((DesignToken)token).FontWeightStrong = (FontWeight)value,
+                getSeedValue: static token => ((DesignToken)token).FontWeightStrong,
+                setSeedValue: static (token, value) => ((DesignToken)token).FontWeightStrong = (FontWeight)value,
                 getResourceValue: static token => DalreLix.Theme.Schema.ThemeResourceValue.Project(((DesignToken)token).FontWeightStrong));
         }
 
@@ -310,14 +309,14 @@ namespace DalreLix.Generated.DalreLixCore
         {
             return new TokenDescriptor(
                 name: "IconSize",
-                id: 138,
+                globalTokenIndex: 138,
                 stage: TokenStage.Alias,
                 valueType: typeof(double),
-                tokenKind: SharedTokenKind.IconSize,
+                sharedToken: SharedTokenKind.IconSize,
                 parse: static value => DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<double>(value),
                 format: static value => DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<double>((double)value),
-                getTypedValue: static token => ((DesignToken)token).IconSize,
-                setTypedValue: static (token, value) => ((DesignToken)token).IconSize = (double)value,
+                getSeedValue: static token => ((DesignToken)token).IconSize,
+                setSeedValue: static (token, value) => ((DesignToken)token).IconSize = (double)value,
                 getResourceValue: static token => DalreLix.Theme.Schema.ThemeResourceValue.Project(((DesignToken)token).IconSize));
         }
 
@@ -328,14 +327,14 @@ namespace DalreLix.Generated.DalreLixCore
         {
             return new TokenDescriptor(
                 name: "IconSizeLG",
-                id: 139,
+                globalTokenIndex: 139,
                 stage: TokenStage.Alias,
                 valueType: typeof(double),
-                tokenKind: SharedTokenKind.IconSizeLG,
+                sharedToken: SharedTokenKind.IconSizeLG,
                 parse: static value => DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<double>(value),
                 format: static value => DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<double>((double)value),
-                getTypedValue: static token => ((DesignToken)token).IconSizeLG,
-                setTypedValue: static (token, value) => ((DesignToken)token).IconSizeLG = (double)value,
+                getSeedValue: static token => ((DesignToken)token).IconSizeLG,
+                setSeedValue: static (token, value) => ((DesignToken)token).IconSizeLG = (double)value,
                 getResourceValue: static token => DalreLix.Theme.Schema.ThemeResourceValue.Project(((DesignToken)token).IconSizeLG));
         }
 
@@ -346,14 +345,14 @@ namespace DalreLix.Generated.DalreLixCore
         {
             return new TokenDescriptor(
                 name: "IconSizeSM",
-                id: 140,
+                globalTokenIndex: 140,
                 stage: TokenStage.Alias,
                 valueType: typeof(double),
-                tokenKind: SharedTokenKind.IconSizeSM,
+                sharedToken: SharedTokenKind.IconSizeSM,
                 parse: static value => DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<double>(value),
                 format: static value => DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<double>((double)value),
-                getTypedValue: static token => ((DesignToken)token).IconSizeSM,
-                setTypedValue: static (token, value) => ((DesignToken)token).IconSizeSM = (double)value,
+                getSeedValue: static token => ((DesignToken)token).IconSizeSM,
+                setSeedValue: static (token, value) => ((DesignToken)token).IconSizeSM = (double)value,
                 getResourceValue: static token => DalreLix.Theme.Schema.ThemeResourceValue.Project(((DesignToken)token).IconSizeSM));
         }
 
@@ -365,14 +364,14 @@ namespace DalreLix.Generated.DalreLixCore
         {
             return new TokenDescriptor(
                 name: "IconSizeXS",
-                id: 141,
+                globalTokenIndex: 141,
                 stage: TokenStage.Alias,
                 valueType: typeof(double),
-                tokenKind: SharedTokenKind.IconSizeXS,
+                sharedToken: SharedTokenKind.IconSizeXS,
                 parse: static value => DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<double>(value),
                 format: static value => DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<double>((double)value),
-                getTypedValue: static token => ((DesignToken)token).IconSizeXS,
-                setTypedValue: static (token, value) => ((DesignToken)token).IconSizeXS = (double)value,
+                getSeedValue: static token => ((DesignToken)token).IconSizeXS,
+                setSeedValue: static (token, value) => ((DesignToken)token).IconSizeXS = (double)value,
                 getResourceValue: static token => DalreLix.Theme.Schema.ThemeResourceValue.Project(((DesignToken)token).IconSizeXS));
         }
     }

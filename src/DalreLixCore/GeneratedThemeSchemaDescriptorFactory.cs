@@ -1,5 +1,4 @@
 using Avalonia;
-using DalreLix.Theme;
 using DalreLix.Theme.DesignTokens;
 using DalreLix.Theme.Resources;
 using DalreLix.Theme.Schema;
