@@ -1,0 +1,8 @@
+namespace DalreLix;
+
+public enum LineStyle
+{
+    Solid,
+    Dashed,
+    Dotted,
+}

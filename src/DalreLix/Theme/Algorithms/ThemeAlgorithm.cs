@@ -1,0 +1,8 @@
+namespace DalreLix.Theme.Algorithms;
+
+public enum ThemeAlgorithm
+{
+    Default,
+    Dark,
+    Compact,
+}
