@@ -4,9 +4,9 @@ using Avalonia.Media;
 namespace DalreLix.Theme.DesignTokens;
 
 /// <summary>
-/// The global design tokens of one theme, one property per token. Seeds and constants start at the
-/// values of the theme rule book; derived tokens start at their type's default until a theme
-/// algorithm calculates them.
+/// The global design tokens of one theme, one property per token. Seeds and constants start at their
+/// initial values; derived tokens start at their type's default until a theme algorithm calculates
+/// them.
 /// </summary>
 public class DesignToken : AbstractDesignToken
 {
