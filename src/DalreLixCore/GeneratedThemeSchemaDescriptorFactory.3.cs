@@ -1,5 +1,6 @@
 namespace DalreLix.Generated.DalreLixCore;
 
+
 using System.Collections.Concurrent;
 using System.ComponentModel.Design;
 using DalreLix.Controls;
