@@ -24,6 +24,9 @@ public class AssetsLoaderTests
         {
             Assert.Equal(new PixelSize(3, 2), AssetsLoader.LoadBitmap(reference).PixelSize);
         }
+
+        // The loaded file is closed again: it can be opened for exclusive use.
+        File.Open(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
     }
 
     [AvaloniaFact]

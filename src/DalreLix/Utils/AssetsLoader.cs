@@ -8,7 +8,8 @@ public static class AssetsLoader
 {
     public static Bitmap LoadBitmap(string path)
     {
-        return new Bitmap(OpenStream(path));
+        using var stream = OpenStream(path);
+        return new Bitmap(stream);
     }
 
     public static Stream OpenStream(string path)
