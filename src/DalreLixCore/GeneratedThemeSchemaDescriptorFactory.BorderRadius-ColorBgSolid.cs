@@ -5,8 +5,6 @@ using DalreLix.Theme.Schema;
 
 namespace DalreLix.Generated.DalreLixCore;
 
-#pragma warning disable CS0618
-
 internal static partial class GeneratedThemeSchemaDescriptorFactory
 {
     /// <summary>
@@ -346,5 +344,3 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             getResourceValue: token => ThemeResourceValue.Project<global::Avalonia.Media.Color>(((DesignToken)token).ColorBgSolid));
     }
 }
-
-#pragma warning restore CS0618

@@ -27,9 +27,7 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             static value => ThemeTokenValueFormatter.Format<Color>((Color)value!),
             static token => ((DesignToken)token).ColorInfoBgHover,
             static (token, value) => ((DesignToken)token).ColorInfoBgHover = (Color)value!,
-#pragma warning disable CS8620
             static token => ThemeResourceValue.Project<Color>(((DesignToken)token).ColorInfoBgHover));
-#pragma warning restore CS8620
     }
     /// <summary>
     /// The delegates are declared static so none of them can capture state, which lets one lambda
@@ -47,9 +45,7 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             static value => ThemeTokenValueFormatter.Format<Color>((Color)value!),
             static token => ((DesignToken)token).ColorInfoBorder,
             static (token, value) => ((DesignToken)token).ColorInfoBorder = (Color)value!,
-#pragma warning disable CS8620
             static token => ThemeResourceValue.Project<Color>(((DesignToken)token).ColorInfoBorder));
-#pragma warning restore CS8620
     }
     /// <summary>
     /// The getter and setter cast the token parameter to DesignToken, so passing any other token
@@ -67,9 +63,7 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             static value => ThemeTokenValueFormatter.Format<Color>((Color)value!),
             static token => ((DesignToken)token).ColorInfoBorderHover,
             static (token, value) => ((DesignToken)token).ColorInfoBorderHover = (Color)value!,
-#pragma warning disable CS8620
             static token => ThemeResourceValue.Project<Color>(((DesignToken)token).ColorInfoBorderHover));
-#pragma warning restore CS8620
     }
     /// <summary>
     /// The null-forgiving operator in (Color)value! only silences the nullable warning; unboxing a
@@ -87,9 +81,7 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             static value => ThemeTokenValueFormatter.Format<Color>((Color)value!),
             static token => ((DesignToken)token).ColorInfoHover,
             static (token, value) => ((DesignToken)token).ColorInfoHover = (Color)value!,
-#pragma warning disable CS8620
             static token => ThemeResourceValue.Project<Color>(((DesignToken)token).ColorInfoHover));
-#pragma warning restore CS8620
     }
     internal static TokenDescriptor CreateGlobalTokenDescriptor_ColorInfoText()
     {
@@ -103,9 +95,7 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             static value => ThemeTokenValueFormatter.Format<Color>((Color)value!),
             static token => ((DesignToken)token).ColorInfoText,
             static (token, value) => ((DesignToken)token).ColorInfoText = (Color)value!,
-#pragma warning disable CS8620
             static token => ThemeResourceValue.Project<Color>(((DesignToken)token).ColorInfoText));
-#pragma warning restore CS8620
     }
     internal static TokenDescriptor CreateGlobalTokenDescriptor_ColorInfoTextActive()
     {
@@ -119,9 +109,7 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             static value => ThemeTokenValueFormatter.Format<Color>((Color)value!),
             static token => ((DesignToken)token).ColorInfoTextActive,
             static (token, value) => ((DesignToken)token).ColorInfoTextActive = (Color)value!,
-#pragma warning disable CS8620
             static token => ThemeResourceValue.Project<Color>(((DesignToken)token).ColorInfoTextActive));
-#pragma warning restore CS8620
     }
     internal static TokenDescriptor CreateGlobalTokenDescriptor_ColorInfoTextHover()
     {
@@ -135,9 +123,7 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             static value => ThemeTokenValueFormatter.Format<Color>((Color)value!),
             static token => ((DesignToken)token).ColorInfoTextHover,
             static (token, value) => ((DesignToken)token).ColorInfoTextHover = (Color)value!,
-#pragma warning disable CS8620
             static token => ThemeResourceValue.Project<Color>(((DesignToken)token).ColorInfoTextHover));
-#pragma warning restore CS8620
     }
     /// <summary>
     /// ColorLink is the only entry in this file whose value type is Color? rather than Color, so it
@@ -159,9 +145,7 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             static value => ThemeTokenValueFormatter.Format<Color?>((Color?)value!),
             static token => ((DesignToken)token).ColorLink,
             static (token, value) => ((DesignToken)token).ColorLink = (Color?)value!,
-#pragma warning disable CS8620
             static token => ThemeResourceValue.Project<Color?>(((DesignToken)token).ColorLink));
-#pragma warning restore CS8620
     }
     /// <summary>
     /// The Derived stage marks a computed value, yet the descriptor still supplies a setter, so
@@ -179,9 +163,7 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             static value => ThemeTokenValueFormatter.Format<Color>((Color)value!),
             static token => ((DesignToken)token).ColorLinkActive,
             static (token, value) => ((DesignToken)token).ColorLinkActive = (Color)value!,
-#pragma warning disable CS8620
             static token => ThemeResourceValue.Project<Color>(((DesignToken)token).ColorLinkActive));
-#pragma warning restore CS8620
     }
     internal static TokenDescriptor CreateGlobalTokenDescriptor_ColorLinkHover()
     {
@@ -195,9 +177,7 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             static value => ThemeTokenValueFormatter.Format<Color>((Color)value!),
             static token => ((DesignToken)token).ColorLinkHover,
             static (token, value) => ((DesignToken)token).ColorLinkHover = (Color)value!,
-#pragma warning disable CS8620
             static token => ThemeResourceValue.Project<Color>(((DesignToken)token).ColorLinkHover));
-#pragma warning restore CS8620
     }
     /// <summary>
     /// ColorPrimary is a Seed entry like ColorLink but is typed as non-nullable Color, so its
@@ -216,9 +196,7 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             static value => ThemeTokenValueFormatter.Format<Color>((Color)value!),
             static token => ((DesignToken)token).ColorPrimary,
             static (token, value) => ((DesignToken)token).ColorPrimary = (Color)value!,
-#pragma warning disable CS8620
             static token => ThemeResourceValue.Project<Color>(((DesignToken)token).ColorPrimary));
-#pragma warning restore CS8620
     }
     /// <summary>
     /// The name string repeats the SharedTokenKind member and the DesignToken property; all three
@@ -236,9 +214,7 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             static value => ThemeTokenValueFormatter.Format<Color>((Color)value!),
             static token => ((DesignToken)token).ColorPrimaryActive,
             static (token, value) => ((DesignToken)token).ColorPrimaryActive = (Color)value!,
-#pragma warning disable CS8620
             static token => ThemeResourceValue.Project<Color>(((DesignToken)token).ColorPrimaryActive));
-#pragma warning restore CS8620
     }
     internal static TokenDescriptor CreateGlobalTokenDescriptor_ColorPrimaryBg()
     {
@@ -252,9 +228,7 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             static value => ThemeTokenValueFormatter.Format<Color>((Color)value!),
             static token => ((DesignToken)token).ColorPrimaryBg,
             static (token, value) => ((DesignToken)token).ColorPrimaryBg = (Color)value!,
-#pragma warning disable CS8620
             static token => ThemeResourceValue.Project<Color>(((DesignToken)token).ColorPrimaryBg));
-#pragma warning restore CS8620
     }
     internal static TokenDescriptor CreateGlobalTokenDescriptor_ColorPrimaryBgHover()
     {
@@ -268,9 +242,7 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             static value => ThemeTokenValueFormatter.Format<Color>((Color)value!),
             static token => ((DesignToken)token).ColorPrimaryBgHover,
             static (token, value) => ((DesignToken)token).ColorPrimaryBgHover = (Color)value!,
-#pragma warning disable CS8620
             static token => ThemeResourceValue.Project<Color>(((DesignToken)token).ColorPrimaryBgHover));
-#pragma warning restore CS8620
     }
     internal static TokenDescriptor CreateGlobalTokenDescriptor_ColorPrimaryBorder()
     {
@@ -284,9 +256,7 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             static value => ThemeTokenValueFormatter.Format<Color>((Color)value!),
             static token => ((DesignToken)token).ColorPrimaryBorder,
             static (token, value) => ((DesignToken)token).ColorPrimaryBorder = (Color)value!,
-#pragma warning disable CS8620
             static token => ThemeResourceValue.Project<Color>(((DesignToken)token).ColorPrimaryBorder));
-#pragma warning restore CS8620
     }
     internal static TokenDescriptor CreateGlobalTokenDescriptor_ColorPrimaryBorderHover()
     {
@@ -300,9 +270,7 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             static value => ThemeTokenValueFormatter.Format<Color>((Color)value!),
             static token => ((DesignToken)token).ColorPrimaryBorderHover,
             static (token, value) => ((DesignToken)token).ColorPrimaryBorderHover = (Color)value!,
-#pragma warning disable CS8620
             static token => ThemeResourceValue.Project<Color>(((DesignToken)token).ColorPrimaryBorderHover));
-#pragma warning restore CS8620
     }
     internal static TokenDescriptor CreateGlobalTokenDescriptor_ColorPrimaryHover()
     {
@@ -316,8 +284,6 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             static value => ThemeTokenValueFormatter.Format<Color>((Color)value!),
             static token => ((DesignToken)token).ColorPrimaryHover,
             static (token, value) => ((DesignToken)token).ColorPrimaryHover = (Color)value!,
-#pragma warning disable CS8620
             static token => ThemeResourceValue.Project<Color>(((DesignToken)token).ColorPrimaryHover));
-#pragma warning restore CS8620
     }
 }

@@ -1,4 +1,3 @@
-#pragma warning disable CS8019
 using System;
 using Avalonia.Media;
 using DalreLix.Theme.Schema;
@@ -461,4 +460,3 @@ namespace DalreLix.Generated.DalreLixCore
         }
     }
 }
-#pragma warning restore CS8019
