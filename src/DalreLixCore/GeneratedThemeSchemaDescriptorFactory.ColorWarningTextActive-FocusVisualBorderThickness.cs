@@ -28,14 +28,14 @@ namespace DalreLix.Generated.DalreLixCore
                     105,
                     DalreLix.Theme.Schema.TokenStage.Derivation,
                     typeof(global::Avalonia.Media.Color),
-                    (object?)global::DalreLix.Theme.Resources.SharedTokenKind.ColorWarningTextActive,
-                    (Func<string, object?>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<global::Avalonia.Media.Color>(value)),
-                    (Func<object?, string>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<global::Avalonia.Media.Color>(
-                                                     (global::Avalonia.Media.Color)value!)),
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ColorWarningTextActive),
-                    (Action<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)((token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ColorWarningTextActive = (global::Avalonia.Media.Color)value!)
+                    global::DalreLix.Theme.Resources.SharedTokenKind.ColorWarningTextActive,
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<global::Avalonia.Media.Color>(value),
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<global::Avalonia.Media.Color>(
+                        (global::Avalonia.Media.Color)value!),
+                    token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ColorWarningTextActive,
+                    (token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ColorWarningTextActive = (global::Avalonia.Media.Color)value!
                     ,
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<global::Avalonia.Media.Color>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ColorWarningTextActive))
+                    token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<global::Avalonia.Media.Color>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ColorWarningTextActive)
                 );
         }
 
@@ -53,14 +53,14 @@ namespace DalreLix.Generated.DalreLixCore
                     106,
                     DalreLix.Theme.Schema.TokenStage.Derivation,
                     typeof(global::Avalonia.Media.Color),
-                    (object?)global::DalreLix.Theme.Resources.SharedTokenKind.ColorWarningTextHover,
-                    (Func<string, object?>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<global::Avalonia.Media.Color>(value)),
-                    (Func<object?, string>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<global::Avalonia.Media.Color>(
-                                                     (global::Avalonia.Media.Color)value!)),
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ColorWarningTextHover),
-                    (Action<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)((token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ColorWarningTextHover = (global::Avalonia.Media.Color)value!)
+                    global::DalreLix.Theme.Resources.SharedTokenKind.ColorWarningTextHover,
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<global::Avalonia.Media.Color>(value),
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<global::Avalonia.Media.Color>(
+                        (global::Avalonia.Media.Color)value!),
+                    token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ColorWarningTextHover,
+                    (token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ColorWarningTextHover = (global::Avalonia.Media.Color)value!
                     ,
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<global::Avalonia.Media.Color>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ColorWarningTextHover))
+                    token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<global::Avalonia.Media.Color>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ColorWarningTextHover)
                 );
         }
 
@@ -80,14 +80,14 @@ namespace DalreLix.Generated.DalreLixCore
                     107,
                     DalreLix.Theme.Schema.TokenStage.Derivation,
                     typeof(global::Avalonia.Media.Color),
-                    (object?)global::DalreLix.Theme.Resources.SharedTokenKind.ColorWhite,
-                    (Func<string, object?>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<global::Avalonia.Media.Color>(value)),
-                    (Func<object?, string>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<global::Avalonia.Media.Color>(
-                                                     (global::Avalonia.Media.Color)value!)),
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ColorWhite),
-                    (Action<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)((token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ColorWhite = (global::Avalonia.Media.Color)value!)
+                    global::DalreLix.Theme.Resources.SharedTokenKind.ColorWhite,
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<global::Avalonia.Media.Color>(value),
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<global::Avalonia.Media.Color>(
+                        (global::Avalonia.Media.Color)value!),
+                    token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ColorWhite,
+                    (token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ColorWhite = (global::Avalonia.Media.Color)value!
                     ,
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<global::Avalonia.Media.Color>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ColorWhite))
+                    token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<global::Avalonia.Media.Color>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ColorWhite)
                 );
         }
 
@@ -106,14 +106,14 @@ namespace DalreLix.Generated.DalreLixCore
                     108,
                     DalreLix.Theme.Schema.TokenStage.Alias,
                     typeof(System.Double),
-                    (object?)global::DalreLix.Theme.Resources.SharedTokenKind.ControlHeight,
-                    (Func<string, object?>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<System.Double>(value)),
-                    (Func<object?, string>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<System.Double>(
-                                                     (System.Double)value!)),
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlHeight),
-                    (Action<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)((token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlHeight = (System.Double)value!)
+                    global::DalreLix.Theme.Resources.SharedTokenKind.ControlHeight,
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<System.Double>(value),
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<System.Double>(
+                        (System.Double)value!),
+                    token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlHeight,
+                    (token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlHeight = (System.Double)value!
                     ,
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<System.Double>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlHeight))
+                    token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<System.Double>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlHeight)
                 );
         }
 
@@ -130,14 +130,14 @@ namespace DalreLix.Generated.DalreLixCore
                     109,
                     DalreLix.Theme.Schema.TokenStage.Derivation,
                     typeof(System.Double),
-                    (object?)global::DalreLix.Theme.Resources.SharedTokenKind.ControlHeightLG,
-                    (Func<string, object?>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<System.Double>(value)),
-                    (Func<object?, string>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<System.Double>(
-                                                     (System.Double)value!)),
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlHeightLG),
-                    (Action<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)((token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlHeightLG = (System.Double)value!)
+                    global::DalreLix.Theme.Resources.SharedTokenKind.ControlHeightLG,
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<System.Double>(value),
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<System.Double>(
+                        (System.Double)value!),
+                    token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlHeightLG,
+                    (token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlHeightLG = (System.Double)value!
                     ,
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<System.Double>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlHeightLG))
+                    token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<System.Double>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlHeightLG)
                 );
         }
 
@@ -155,14 +155,14 @@ namespace DalreLix.Generated.DalreLixCore
                     110,
                     DalreLix.Theme.Schema.TokenStage.Derivation,
                     typeof(System.Double),
-                    (object?)global::DalreLix.Theme.Resources.SharedTokenKind.ControlHeightSM,
-                    (Func<string, object?>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<System.Double>(value)),
-                    (Func<object?, string>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<System.Double>(
-                                                     (System.Double)value!)),
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlHeightSM),
-                    (Action<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)((token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlHeightSM = (System.Double)value!)
+                    global::DalreLix.Theme.Resources.SharedTokenKind.ControlHeightSM,
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<System.Double>(value),
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<System.Double>(
+                        (System.Double)value!),
+                    token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlHeightSM,
+                    (token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlHeightSM = (System.Double)value!
                     ,
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<System.Double>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlHeightSM))
+                    token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<System.Double>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlHeightSM)
                 );
         }
 
@@ -179,14 +179,14 @@ namespace DalreLix.Generated.DalreLixCore
                     111,
                     DalreLix.Theme.Schema.TokenStage.Derivation,
                     typeof(System.Double),
-                    (object?)global::DalreLix.Theme.Resources.SharedTokenKind.ControlHeightXS,
-                    (Func<string, object?>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<System.Double>(value)),
-                    (Func<object?, string>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<System.Double>(
-                                                     (System.Double)value!)),
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlHeightXS),
-                    (Action<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)((token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlHeightXS = (System.Double)value!)
+                    global::DalreLix.Theme.Resources.SharedTokenKind.ControlHeightXS,
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<System.Double>(value),
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<System.Double>(
+                        (System.Double)value!),
+                    token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlHeightXS,
+                    (token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlHeightXS = (System.Double)value!
                     ,
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<System.Double>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlHeightXS))
+                    token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<System.Double>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlHeightXS)
                 );
         }
 
@@ -204,14 +204,14 @@ namespace DalreLix.Generated.DalreLixCore
                     112,
                     DalreLix.Theme.Schema.TokenStage.Presentation,
                     typeof(System.Double),
-                    (object?)global::DalreLix.Theme.Resources.SharedTokenKind.ControlInteractiveSize,
-                    (Func<string, object?>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<System.Double>(value)),
-                    (Func<object?, string>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<System.Double>(
-                                                     (System.Double)value!)),
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlInteractiveSize),
-                    (Action<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)((token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlInteractiveSize = (System.Double)value!)
+                    global::DalreLix.Theme.Resources.SharedTokenKind.ControlInteractiveSize,
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<System.Double>(value),
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<System.Double>(
+                        (System.Double)value!),
+                    token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlInteractiveSize,
+                    (token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlInteractiveSize = (System.Double)value!
                     ,
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<System.Double>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlInteractiveSize))
+                    token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<System.Double>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlInteractiveSize)
                 );
         }
 
@@ -228,14 +228,14 @@ namespace DalreLix.Generated.DalreLixCore
                     113,
                     DalreLix.Theme.Schema.TokenStage.Presentation,
                     typeof(global::Avalonia.Media.Color),
-                    (object?)global::DalreLix.Theme.Resources.SharedTokenKind.ControlItemBgActive,
-                    (Func<string, object?>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<global::Avalonia.Media.Color>(value)),
-                    (Func<object?, string>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<global::Avalonia.Media.Color>(
-                                                     (global::Avalonia.Media.Color)value!)),
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlItemBgActive),
-                    (Action<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)((token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlItemBgActive = (global::Avalonia.Media.Color)value!)
+                    global::DalreLix.Theme.Resources.SharedTokenKind.ControlItemBgActive,
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<global::Avalonia.Media.Color>(value),
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<global::Avalonia.Media.Color>(
+                        (global::Avalonia.Media.Color)value!),
+                    token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlItemBgActive,
+                    (token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlItemBgActive = (global::Avalonia.Media.Color)value!
                     ,
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<global::Avalonia.Media.Color>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlItemBgActive))
+                    token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<global::Avalonia.Media.Color>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlItemBgActive)
                 );
         }
 
@@ -252,14 +252,14 @@ namespace DalreLix.Generated.DalreLixCore
                     114,
                     DalreLix.Theme.Schema.TokenStage.Presentation,
                     typeof(global::Avalonia.Media.Color),
-                    (object?)global::DalreLix.Theme.Resources.SharedTokenKind.ControlItemBgActiveDisabled,
-                    (Func<string, object?>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<global::Avalonia.Media.Color>(value)),
-                    (Func<object?, string>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<global::Avalonia.Media.Color>(
-                                                     (global::Avalonia.Media.Color)value!)),
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlItemBgActiveDisabled),
-                    (Action<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)((token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlItemBgActiveDisabled = (global::Avalonia.Media.Color)value!)
+                    global::DalreLix.Theme.Resources.SharedTokenKind.ControlItemBgActiveDisabled,
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<global::Avalonia.Media.Color>(value),
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<global::Avalonia.Media.Color>(
+                        (global::Avalonia.Media.Color)value!),
+                    token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlItemBgActiveDisabled,
+                    (token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlItemBgActiveDisabled = (global::Avalonia.Media.Color)value!
                     ,
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<global::Avalonia.Media.Color>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlItemBgActiveDisabled))
+                    token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<global::Avalonia.Media.Color>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlItemBgActiveDisabled)
                 );
         }
 
@@ -276,14 +276,14 @@ namespace DalreLix.Generated.DalreLixCore
                     115,
                     DalreLix.Theme.Schema.TokenStage.Presentation,
                     typeof(global::Avalonia.Media.Color),
-                    (object?)global::DalreLix.Theme.Resources.SharedTokenKind.ControlItemBgActiveHover,
-                    (Func<string, object?>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<global::Avalonia.Media.Color>(value)),
-                    (Func<object?, string>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<global::Avalonia.Media.Color>(
-                                                     (global::Avalonia.Media.Color)value!)),
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlItemBgActiveHover),
-                    (Action<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)((token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlItemBgActiveHover = (global::Avalonia.Media.Color)value!)
+                    global::DalreLix.Theme.Resources.SharedTokenKind.ControlItemBgActiveHover,
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<global::Avalonia.Media.Color>(value),
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<global::Avalonia.Media.Color>(
+                        (global::Avalonia.Media.Color)value!),
+                    token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlItemBgActiveHover,
+                    (token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlItemBgActiveHover = (global::Avalonia.Media.Color)value!
                     ,
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<global::Avalonia.Media.Color>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlItemBgActiveHover))
+                    token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<global::Avalonia.Media.Color>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlItemBgActiveHover)
                 );
         }
 
@@ -301,14 +301,14 @@ namespace DalreLix.Generated.DalreLixCore
                     116,
                     DalreLix.Theme.Schema.TokenStage.Presentation,
                     typeof(global::Avalonia.Media.Color),
-                    (object?)global::DalreLix.Theme.Resources.SharedTokenKind.ControlItemBgHover,
-                    (Func<string, object?>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<global::Avalonia.Media.Color>(value)),
-                    (Func<object?, string>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<global::Avalonia.Media.Color>(
-                                                     (global::Avalonia.Media.Color)value!)),
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlItemBgHover),
-                    (Action<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)((token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlItemBgHover = (global::Avalonia.Media.Color)value!)
+                    global::DalreLix.Theme.Resources.SharedTokenKind.ControlItemBgHover,
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<global::Avalonia.Media.Color>(value),
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<global::Avalonia.Media.Color>(
+                        (global::Avalonia.Media.Color)value!),
+                    token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlItemBgHover,
+                    (token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlItemBgHover = (global::Avalonia.Media.Color)value!
                     ,
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<global::Avalonia.Media.Color>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlItemBgHover))
+                    token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<global::Avalonia.Media.Color>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlItemBgHover)
                 );
         }
 
@@ -325,14 +325,14 @@ namespace DalreLix.Generated.DalreLixCore
                     117,
                     DalreLix.Theme.Schema.TokenStage.Presentation,
                     typeof(System.Double),
-                    (object?)global::DalreLix.Theme.Resources.SharedTokenKind.ControlOutlineWidth,
-                    (Func<string, object?>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<System.Double>(value)),
-                    (Func<object?, string>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<System.Double>(
-                                                     (System.Double)value!)),
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlOutlineWidth),
-                    (Action<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)((token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlOutlineWidth = (System.Double)value!)
+                    global::DalreLix.Theme.Resources.SharedTokenKind.ControlOutlineWidth,
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<System.Double>(value),
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<System.Double>(
+                        (System.Double)value!),
+                    token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlOutlineWidth,
+                    (token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlOutlineWidth = (System.Double)value!
                     ,
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<System.Double>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlOutlineWidth))
+                    token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<System.Double>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlOutlineWidth)
                 );
         }
 
@@ -349,14 +349,14 @@ namespace DalreLix.Generated.DalreLixCore
                     118,
                     DalreLix.Theme.Schema.TokenStage.Presentation,
                     typeof(System.Double),
-                    (object?)global::DalreLix.Theme.Resources.SharedTokenKind.ControlPaddingHorizontal,
-                    (Func<string, object?>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<System.Double>(value)),
-                    (Func<object?, string>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<System.Double>(
-                                                     (System.Double)value!)),
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlPaddingHorizontal),
-                    (Action<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)((token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlPaddingHorizontal = (System.Double)value!)
+                    global::DalreLix.Theme.Resources.SharedTokenKind.ControlPaddingHorizontal,
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<System.Double>(value),
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<System.Double>(
+                        (System.Double)value!),
+                    token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlPaddingHorizontal,
+                    (token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlPaddingHorizontal = (System.Double)value!
                     ,
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<System.Double>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlPaddingHorizontal))
+                    token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<System.Double>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlPaddingHorizontal)
                 );
         }
 
@@ -373,14 +373,14 @@ namespace DalreLix.Generated.DalreLixCore
                     119,
                     DalreLix.Theme.Schema.TokenStage.Presentation,
                     typeof(System.Double),
-                    (object?)global::DalreLix.Theme.Resources.SharedTokenKind.ControlPaddingHorizontalSM,
-                    (Func<string, object?>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<System.Double>(value)),
-                    (Func<object?, string>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<System.Double>(
-                                                     (System.Double)value!)),
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlPaddingHorizontalSM),
-                    (Action<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)((token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlPaddingHorizontalSM = (System.Double)value!)
+                    global::DalreLix.Theme.Resources.SharedTokenKind.ControlPaddingHorizontalSM,
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<System.Double>(value),
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<System.Double>(
+                        (System.Double)value!),
+                    token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlPaddingHorizontalSM,
+                    (token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlPaddingHorizontalSM = (System.Double)value!
                     ,
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<System.Double>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlPaddingHorizontalSM))
+                    token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<System.Double>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).ControlPaddingHorizontalSM)
                 );
         }
 
@@ -398,14 +398,14 @@ namespace DalreLix.Generated.DalreLixCore
                     120,
                     DalreLix.Theme.Schema.TokenStage.Alias,
                     typeof(System.Boolean),
-                    (object?)global::DalreLix.Theme.Resources.SharedTokenKind.EnableMotion,
-                    (Func<string, object?>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<System.Boolean>(value)),
-                    (Func<object?, string>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<System.Boolean>(
-                                                     (System.Boolean)value!)),
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).EnableMotion),
-                    (Action<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)((token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).EnableMotion = (System.Boolean)value!)
+                    global::DalreLix.Theme.Resources.SharedTokenKind.EnableMotion,
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<System.Boolean>(value),
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<System.Boolean>(
+                        (System.Boolean)value!),
+                    token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).EnableMotion,
+                    (token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).EnableMotion = (System.Boolean)value!
                     ,
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<System.Boolean>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).EnableMotion))
+                    token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<System.Boolean>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).EnableMotion)
                 );
         }
 
@@ -422,14 +422,14 @@ namespace DalreLix.Generated.DalreLixCore
                     121,
                     DalreLix.Theme.Schema.TokenStage.Alias,
                     typeof(System.Boolean),
-                    (object?)global::DalreLix.Theme.Resources.SharedTokenKind.EnableWaveSpirit,
-                    (Func<string, object?>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<System.Boolean>(value)),
-                    (Func<object?, string>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<System.Boolean>(
-                                                     (System.Boolean)value!)),
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).EnableWaveSpirit),
-                    (Action<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)((token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).EnableWaveSpirit = (System.Boolean)value!)
+                    global::DalreLix.Theme.Resources.SharedTokenKind.EnableWaveSpirit,
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<System.Boolean>(value),
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<System.Boolean>(
+                        (System.Boolean)value!),
+                    token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).EnableWaveSpirit,
+                    (token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).EnableWaveSpirit = (System.Boolean)value!
                     ,
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<System.Boolean>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).EnableWaveSpirit))
+                    token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<System.Boolean>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).EnableWaveSpirit)
                 );
         }
 
@@ -448,14 +448,14 @@ namespace DalreLix.Generated.DalreLixCore
                     122,
                     DalreLix.Theme.Schema.TokenStage.Presentation,
                     typeof(global::Avalonia.Thickness),
-                    (object?)global::DalreLix.Theme.Resources.SharedTokenKind.FocusVisualBorderThickness,
-                    (Func<string, object?>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<global::Avalonia.Thickness>(value)),
-                    (Func<object?, string>)(value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<global::Avalonia.Thickness>(
-                                                     (global::Avalonia.Thickness)value!)),
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).FocusVisualBorderThickness),
-                    (Action<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)((token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).FocusVisualBorderThickness = (global::Avalonia.Thickness)value!)
+                    global::DalreLix.Theme.Resources.SharedTokenKind.FocusVisualBorderThickness,
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueParser.Parse<global::Avalonia.Thickness>(value),
+                    value => global::DalreLix.Theme.Schema.ThemeTokenValueFormatter.Format<global::Avalonia.Thickness>(
+                        (global::Avalonia.Thickness)value!),
+                    token => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).FocusVisualBorderThickness,
+                    (token, value) => ((global::DalreLix.Theme.DesignTokens.DesignToken)token).FocusVisualBorderThickness = (global::Avalonia.Thickness)value!
                     ,
-                    (Func<global::DalreLix.Theme.DesignTokens.AbstractDesignToken, object?>)(token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<global::Avalonia.Thickness>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).FocusVisualBorderThickness))
+                    token => global::DalreLix.Theme.Schema.ThemeResourceValue.Project<global::Avalonia.Thickness>(((global::DalreLix.Theme.DesignTokens.DesignToken)token).FocusVisualBorderThickness)
                 );
         }
     }

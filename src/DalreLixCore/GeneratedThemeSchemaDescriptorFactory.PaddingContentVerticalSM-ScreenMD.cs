@@ -15,9 +15,9 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             TokenStage.Computed,
             typeof(double),
             SharedTokenKind.PaddingContentVerticalSM,
-            static value => (object?)ThemeTokenValueParser.Parse<double>(value),
+            static value => ThemeTokenValueParser.Parse<double>(value),
             static value => ThemeTokenValueFormatter.Format<double>((double)value!),
-            static token => (double)((DesignToken)token).PaddingContentVerticalSM,
+            static token => ((DesignToken)token).PaddingContentVerticalSM,
             static (token, value) => ((DesignToken)token).PaddingContentVerticalSM = (double)value!,
             static token => ThemeResourceValue.Project<double>(((DesignToken)token).PaddingContentVerticalSM));
     }
@@ -30,9 +30,9 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             TokenStage.Computed,
             typeof(Thickness),
             SharedTokenKind.PaddingLG,
-            static value => (object?)ThemeTokenValueParser.Parse<Thickness>(value),
+            static value => ThemeTokenValueParser.Parse<Thickness>(value),
             static value => ThemeTokenValueFormatter.Format<Thickness>((Thickness)value!),
-            static token => (Thickness)((DesignToken)token).PaddingLG,
+            static token => ((DesignToken)token).PaddingLG,
             static (token, value) => ((DesignToken)token).PaddingLG = (Thickness)value!,
             static token => ThemeResourceValue.Project<Thickness>(((DesignToken)token).PaddingLG));
     }
@@ -45,9 +45,9 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             TokenStage.Computed,
             typeof(Thickness),
             SharedTokenKind.PaddingMD,
-            static value => (object?)ThemeTokenValueParser.Parse<Thickness>(value),
+            static value => ThemeTokenValueParser.Parse<Thickness>(value),
             static value => ThemeTokenValueFormatter.Format<Thickness>((Thickness)value!),
-            static token => (Thickness)((DesignToken)token).PaddingMD,
+            static token => ((DesignToken)token).PaddingMD,
             static (token, value) => ((DesignToken)token).PaddingMD = (Thickness)value!,
             static token => ThemeResourceValue.Project<Thickness>(((DesignToken)token).PaddingMD));
     }
@@ -60,9 +60,9 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             TokenStage.Computed,
             typeof(Thickness),
             SharedTokenKind.PaddingSM,
-            static value => (object?)ThemeTokenValueParser.Parse<Thickness>(value),
+            static value => ThemeTokenValueParser.Parse<Thickness>(value),
             static value => ThemeTokenValueFormatter.Format<Thickness>((Thickness)value!),
-            static token => (Thickness)((DesignToken)token).PaddingSM,
+            static token => ((DesignToken)token).PaddingSM,
             static (token, value) => ((DesignToken)token).PaddingSM = (Thickness)value!,
             static token => ThemeResourceValue.Project<Thickness>(((DesignToken)token).PaddingSM));
     }
@@ -75,9 +75,9 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             TokenStage.Computed,
             typeof(Thickness),
             SharedTokenKind.PaddingXL,
-            static value => (object?)ThemeTokenValueParser.Parse<Thickness>(value),
+            static value => ThemeTokenValueParser.Parse<Thickness>(value),
             static value => ThemeTokenValueFormatter.Format<Thickness>((Thickness)value!),
-            static token => (Thickness)((DesignToken)token).PaddingXL,
+            static token => ((DesignToken)token).PaddingXL,
             static (token, value) => ((DesignToken)token).PaddingXL = (Thickness)value!,
             static token => ThemeResourceValue.Project<Thickness>(((DesignToken)token).PaddingXL));
     }
@@ -90,9 +90,9 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             TokenStage.Computed,
             typeof(Thickness),
             SharedTokenKind.PaddingXS,
-            static value => (object?)ThemeTokenValueParser.Parse<Thickness>(value),
+            static value => ThemeTokenValueParser.Parse<Thickness>(value),
             static value => ThemeTokenValueFormatter.Format<Thickness>((Thickness)value!),
-            static token => (Thickness)((DesignToken)token).PaddingXS,
+            static token => ((DesignToken)token).PaddingXS,
             static (token, value) => ((DesignToken)token).PaddingXS = (Thickness)value!,
             static token => ThemeResourceValue.Project<Thickness>(((DesignToken)token).PaddingXS));
     }
@@ -105,9 +105,9 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             TokenStage.Computed,
             typeof(Thickness),
             SharedTokenKind.PaddingXXS,
-            static value => (object?)ThemeTokenValueParser.Parse<Thickness>(value),
+            static value => ThemeTokenValueParser.Parse<Thickness>(value),
             static value => ThemeTokenValueFormatter.Format<Thickness>((Thickness)value!),
-            static token => (Thickness)((DesignToken)token).PaddingXXS,
+            static token => ((DesignToken)token).PaddingXXS,
             static (token, value) => ((DesignToken)token).PaddingXXS = (Thickness)value!,
             static token => ThemeResourceValue.Project<Thickness>(((DesignToken)token).PaddingXXS));
     }
@@ -120,9 +120,9 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             TokenStage.Seed,
             typeof(double),
             SharedTokenKind.RelativeLineHeight,
-            static value => (object?)ThemeTokenValueParser.Parse<double>(value),
+            static value => ThemeTokenValueParser.Parse<double>(value),
             static value => ThemeTokenValueFormatter.Format<double>((double)value!),
-            static token => (double)((DesignToken)token).RelativeLineHeight,
+            static token => ((DesignToken)token).RelativeLineHeight,
             static (token, value) => ((DesignToken)token).RelativeLineHeight = (double)value!,
             static token => ThemeResourceValue.Project<double>(((DesignToken)token).RelativeLineHeight));
     }
@@ -135,9 +135,9 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             TokenStage.Seed,
             typeof(double),
             SharedTokenKind.RelativeLineHeightHeading1,
-            static value => (object?)ThemeTokenValueParser.Parse<double>(value),
+            static value => ThemeTokenValueParser.Parse<double>(value),
             static value => ThemeTokenValueFormatter.Format<double>((double)value!),
-            static token => (double)((DesignToken)token).RelativeLineHeightHeading1,
+            static token => ((DesignToken)token).RelativeLineHeightHeading1,
             static (token, value) => ((DesignToken)token).RelativeLineHeightHeading1 = (double)value!,
             static token => ThemeResourceValue.Project<double>(((DesignToken)token).RelativeLineHeightHeading1));
     }
@@ -150,9 +150,9 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             TokenStage.Seed,
             typeof(double),
             SharedTokenKind.RelativeLineHeightHeading2,
-            static value => (object?)ThemeTokenValueParser.Parse<double>(value),
+            static value => ThemeTokenValueParser.Parse<double>(value),
             static value => ThemeTokenValueFormatter.Format<double>((double)value!),
-            static token => (double)((DesignToken)token).RelativeLineHeightHeading2,
+            static token => ((DesignToken)token).RelativeLineHeightHeading2,
             static (token, value) => ((DesignToken)token).RelativeLineHeightHeading2 = (double)value!,
             static token => ThemeResourceValue.Project<double>(((DesignToken)token).RelativeLineHeightHeading2));
     }
@@ -165,9 +165,9 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             TokenStage.Seed,
             typeof(double),
             SharedTokenKind.RelativeLineHeightHeading3,
-            static value => (object?)ThemeTokenValueParser.Parse<double>(value),
+            static value => ThemeTokenValueParser.Parse<double>(value),
             static value => ThemeTokenValueFormatter.Format<double>((double)value!),
-            static token => (double)((DesignToken)token).RelativeLineHeightHeading3,
+            static token => ((DesignToken)token).RelativeLineHeightHeading3,
             static (token, value) => ((DesignToken)token).RelativeLineHeightHeading3 = (double)value!,
             static token => ThemeResourceValue.Project<double>(((DesignToken)token).RelativeLineHeightHeading3));
     }
@@ -180,9 +180,9 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             TokenStage.Seed,
             typeof(double),
             SharedTokenKind.RelativeLineHeightHeading4,
-            static value => (object?)ThemeTokenValueParser.Parse<double>(value),
+            static value => ThemeTokenValueParser.Parse<double>(value),
             static value => ThemeTokenValueFormatter.Format<double>((double)value!),
-            static token => (double)((DesignToken)token).RelativeLineHeightHeading4,
+            static token => ((DesignToken)token).RelativeLineHeightHeading4,
             static (token, value) => ((DesignToken)token).RelativeLineHeightHeading4 = (double)value!,
             static token => ThemeResourceValue.Project<double>(((DesignToken)token).RelativeLineHeightHeading4));
     }
@@ -195,9 +195,9 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             TokenStage.Seed,
             typeof(double),
             SharedTokenKind.RelativeLineHeightHeading5,
-            static value => (object?)ThemeTokenValueParser.Parse<double>(value),
+            static value => ThemeTokenValueParser.Parse<double>(value),
             static value => ThemeTokenValueFormatter.Format<double>((double)value!),
-            static token => (double)((DesignToken)token).RelativeLineHeightHeading5,
+            static token => ((DesignToken)token).RelativeLineHeightHeading5,
             static (token, value) => ((DesignToken)token).RelativeLineHeightHeading5 = (double)value!,
             static token => ThemeResourceValue.Project<double>(((DesignToken)token).RelativeLineHeightHeading5));
     }
@@ -210,9 +210,9 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             TokenStage.Seed,
             typeof(double),
             SharedTokenKind.RelativeLineHeightLG,
-            static value => (object?)ThemeTokenValueParser.Parse<double>(value),
+            static value => ThemeTokenValueParser.Parse<double>(value),
             static value => ThemeTokenValueFormatter.Format<double>((double)value!),
-            static token => (double)((DesignToken)token).RelativeLineHeightLG,
+            static token => ((DesignToken)token).RelativeLineHeightLG,
             static (token, value) => ((DesignToken)token).RelativeLineHeightLG = (double)value!,
             static token => ThemeResourceValue.Project<double>(((DesignToken)token).RelativeLineHeightLG));
     }
@@ -225,9 +225,9 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             TokenStage.Seed,
             typeof(double),
             SharedTokenKind.RelativeLineHeightSM,
-            static value => (object?)ThemeTokenValueParser.Parse<double>(value),
+            static value => ThemeTokenValueParser.Parse<double>(value),
             static value => ThemeTokenValueFormatter.Format<double>((double)value!),
-            static token => (double)((DesignToken)token).RelativeLineHeightSM,
+            static token => ((DesignToken)token).RelativeLineHeightSM,
             static (token, value) => ((DesignToken)token).RelativeLineHeightSM = (double)value!,
             static token => ThemeResourceValue.Project<double>(((DesignToken)token).RelativeLineHeightSM));
     }
@@ -240,9 +240,9 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             TokenStage.Computed,
             typeof(int),
             SharedTokenKind.ScreenLG,
-            static value => (object?)ThemeTokenValueParser.Parse<int>(value),
+            static value => ThemeTokenValueParser.Parse<int>(value),
             static value => ThemeTokenValueFormatter.Format<int>((int)value!),
-            static token => (int)((DesignToken)token).ScreenLG,
+            static token => ((DesignToken)token).ScreenLG,
             static (token, value) => ((DesignToken)token).ScreenLG = (int)value!,
             static token => ThemeResourceValue.Project<int>(((DesignToken)token).ScreenLG));
     }
@@ -255,9 +255,9 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             TokenStage.Computed,
             typeof(int),
             SharedTokenKind.ScreenLGMax,
-            static value => (object?)ThemeTokenValueParser.Parse<int>(value),
+            static value => ThemeTokenValueParser.Parse<int>(value),
             static value => ThemeTokenValueFormatter.Format<int>((int)value!),
-            static token => (int)((DesignToken)token).ScreenLGMax,
+            static token => ((DesignToken)token).ScreenLGMax,
             static (token, value) => ((DesignToken)token).ScreenLGMax = (int)value!,
             static token => ThemeResourceValue.Project<int>(((DesignToken)token).ScreenLGMax));
     }
@@ -270,9 +270,9 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             TokenStage.Computed,
             typeof(int),
             SharedTokenKind.ScreenLGMin,
-            static value => (object?)ThemeTokenValueParser.Parse<int>(value),
+            static value => ThemeTokenValueParser.Parse<int>(value),
             static value => ThemeTokenValueFormatter.Format<int>((int)value!),
-            static token => (int)((DesignToken)token).ScreenLGMin,
+            static token => ((DesignToken)token).ScreenLGMin,
             static (token, value) => ((DesignToken)token).ScreenLGMin = (int)value!,
             static token => ThemeResourceValue.Project<int>(((DesignToken)token).ScreenLGMin));
     }
@@ -285,9 +285,9 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             TokenStage.Computed,
             typeof(int),
             SharedTokenKind.ScreenMD,
-            static value => (object?)ThemeTokenValueParser.Parse<int>(value),
+            static value => ThemeTokenValueParser.Parse<int>(value),
             static value => ThemeTokenValueFormatter.Format<int>((int)value!),
-            static token => (int)((DesignToken)token).ScreenMD,
+            static token => ((DesignToken)token).ScreenMD,
             static (token, value) => ((DesignToken)token).ScreenMD = (int)value!,
             static token => ThemeResourceValue.Project<int>(((DesignToken)token).ScreenMD));
     }

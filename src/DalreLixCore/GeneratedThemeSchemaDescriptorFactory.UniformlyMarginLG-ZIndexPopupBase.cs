@@ -18,12 +18,12 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             237,
             TokenStage.Extended,
             typeof(double),
-            (object)SharedTokenKind.UniformlyMarginLG,
-            static value => (object?)ThemeTokenValueParser.Parse<double>(value),
+            SharedTokenKind.UniformlyMarginLG,
+            static value => ThemeTokenValueParser.Parse<double>(value),
             static value => ThemeTokenValueFormatter.Format((double)value!),
             static token => ((DesignToken)token).UniformlyMarginLG,
             static (token, value) => ((DesignToken)token).UniformlyMarginLG = (double)value!,
-            static token => (object?)ThemeResourceValue.Project(((DesignToken)token).UniformlyMarginLG));
+            static token => ThemeResourceValue.Project(((DesignToken)token).UniformlyMarginLG));
     }
 
     internal static TokenDescriptor CreateGlobalTokenDescriptor_UniformlyMarginMD()
@@ -33,12 +33,12 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             238,
             TokenStage.Extended,
             typeof(double),
-            (object)SharedTokenKind.UniformlyMarginMD,
-            static value => (object?)ThemeTokenValueParser.Parse<double>(value),
+            SharedTokenKind.UniformlyMarginMD,
+            static value => ThemeTokenValueParser.Parse<double>(value),
             static value => ThemeTokenValueFormatter.Format((double)value!),
             static token => ((DesignToken)token).UniformlyMarginMD,
             static (token, value) => ((DesignToken)token).UniformlyMarginMD = (double)value!,
-            static token => (object?)ThemeResourceValue.Project(((DesignToken)token).UniformlyMarginMD));
+            static token => ThemeResourceValue.Project(((DesignToken)token).UniformlyMarginMD));
     }
 
     internal static TokenDescriptor CreateGlobalTokenDescriptor_UniformlyMarginSM()
@@ -48,12 +48,12 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             239,
             TokenStage.Extended,
             typeof(double),
-            (object)SharedTokenKind.UniformlyMarginSM,
-            static value => (object?)ThemeTokenValueParser.Parse<double>(value),
+            SharedTokenKind.UniformlyMarginSM,
+            static value => ThemeTokenValueParser.Parse<double>(value),
             static value => ThemeTokenValueFormatter.Format((double)value!),
             static token => ((DesignToken)token).UniformlyMarginSM,
             static (token, value) => ((DesignToken)token).UniformlyMarginSM = (double)value!,
-            static token => (object?)ThemeResourceValue.Project(((DesignToken)token).UniformlyMarginSM));
+            static token => ThemeResourceValue.Project(((DesignToken)token).UniformlyMarginSM));
     }
 
     internal static TokenDescriptor CreateGlobalTokenDescriptor_UniformlyMarginXL()
@@ -63,12 +63,12 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             240,
             TokenStage.Extended,
             typeof(double),
-            (object)SharedTokenKind.UniformlyMarginXL,
-            static value => (object?)ThemeTokenValueParser.Parse<double>(value),
+            SharedTokenKind.UniformlyMarginXL,
+            static value => ThemeTokenValueParser.Parse<double>(value),
             static value => ThemeTokenValueFormatter.Format((double)value!),
             static token => ((DesignToken)token).UniformlyMarginXL,
             static (token, value) => ((DesignToken)token).UniformlyMarginXL = (double)value!,
-            static token => (object?)ThemeResourceValue.Project(((DesignToken)token).UniformlyMarginXL));
+            static token => ThemeResourceValue.Project(((DesignToken)token).UniformlyMarginXL));
     }
 
     internal static TokenDescriptor CreateGlobalTokenDescriptor_UniformlyMarginXS()
@@ -78,12 +78,12 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             241,
             TokenStage.Extended,
             typeof(double),
-            (object)SharedTokenKind.UniformlyMarginXS,
-            static value => (object?)ThemeTokenValueParser.Parse<double>(value),
+            SharedTokenKind.UniformlyMarginXS,
+            static value => ThemeTokenValueParser.Parse<double>(value),
             static value => ThemeTokenValueFormatter.Format((double)value!),
             static token => ((DesignToken)token).UniformlyMarginXS,
             static (token, value) => ((DesignToken)token).UniformlyMarginXS = (double)value!,
-            static token => (object?)ThemeResourceValue.Project(((DesignToken)token).UniformlyMarginXS));
+            static token => ThemeResourceValue.Project(((DesignToken)token).UniformlyMarginXS));
     }
 
     internal static TokenDescriptor CreateGlobalTokenDescriptor_UniformlyMarginXXL()
@@ -93,12 +93,12 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             242,
             TokenStage.Extended,
             typeof(double),
-            (object)SharedTokenKind.UniformlyMarginXXL,
-            static value => (object?)ThemeTokenValueParser.Parse<double>(value),
+            SharedTokenKind.UniformlyMarginXXL,
+            static value => ThemeTokenValueParser.Parse<double>(value),
             static value => ThemeTokenValueFormatter.Format((double)value!),
             static token => ((DesignToken)token).UniformlyMarginXXL,
             static (token, value) => ((DesignToken)token).UniformlyMarginXXL = (double)value!,
-            static token => (object?)ThemeResourceValue.Project(((DesignToken)token).UniformlyMarginXXL));
+            static token => ThemeResourceValue.Project(((DesignToken)token).UniformlyMarginXXL));
     }
 
     internal static TokenDescriptor CreateGlobalTokenDescriptor_UniformlyMarginXXS()
@@ -108,12 +108,12 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             243,
             TokenStage.Extended,
             typeof(double),
-            (object)SharedTokenKind.UniformlyMarginXXS,
-            static value => (object?)ThemeTokenValueParser.Parse<double>(value),
+            SharedTokenKind.UniformlyMarginXXS,
+            static value => ThemeTokenValueParser.Parse<double>(value),
             static value => ThemeTokenValueFormatter.Format((double)value!),
             static token => ((DesignToken)token).UniformlyMarginXXS,
             static (token, value) => ((DesignToken)token).UniformlyMarginXXS = (double)value!,
-            static token => (object?)ThemeResourceValue.Project(((DesignToken)token).UniformlyMarginXXS));
+            static token => ThemeResourceValue.Project(((DesignToken)token).UniformlyMarginXXS));
     }
 
     internal static TokenDescriptor CreateGlobalTokenDescriptor_UniformlyPadding()
@@ -123,12 +123,12 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             244,
             TokenStage.Extended,
             typeof(double),
-            (object)SharedTokenKind.UniformlyPadding,
-            static value => (object?)ThemeTokenValueParser.Parse<double>(value),
+            SharedTokenKind.UniformlyPadding,
+            static value => ThemeTokenValueParser.Parse<double>(value),
             static value => ThemeTokenValueFormatter.Format((double)value!),
             static token => ((DesignToken)token).UniformlyPadding,
             static (token, value) => ((DesignToken)token).UniformlyPadding = (double)value!,
-            static token => (object?)ThemeResourceValue.Project(((DesignToken)token).UniformlyPadding));
+            static token => ThemeResourceValue.Project(((DesignToken)token).UniformlyPadding));
     }
 
     internal static TokenDescriptor CreateGlobalTokenDescriptor_UniformlyPaddingLG()
@@ -138,12 +138,12 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             245,
             TokenStage.Extended,
             typeof(double),
-            (object)SharedTokenKind.UniformlyPaddingLG,
-            static value => (object?)ThemeTokenValueParser.Parse<double>(value),
+            SharedTokenKind.UniformlyPaddingLG,
+            static value => ThemeTokenValueParser.Parse<double>(value),
             static value => ThemeTokenValueFormatter.Format((double)value!),
             static token => ((DesignToken)token).UniformlyPaddingLG,
             static (token, value) => ((DesignToken)token).UniformlyPaddingLG = (double)value!,
-            static token => (object?)ThemeResourceValue.Project(((DesignToken)token).UniformlyPaddingLG));
+            static token => ThemeResourceValue.Project(((DesignToken)token).UniformlyPaddingLG));
     }
 
     internal static TokenDescriptor CreateGlobalTokenDescriptor_UniformlyPaddingMD()
@@ -153,12 +153,12 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             246,
             TokenStage.Extended,
             typeof(double),
-            (object)SharedTokenKind.UniformlyPaddingMD,
-            static value => (object?)ThemeTokenValueParser.Parse<double>(value),
+            SharedTokenKind.UniformlyPaddingMD,
+            static value => ThemeTokenValueParser.Parse<double>(value),
             static value => ThemeTokenValueFormatter.Format((double)value!),
             static token => ((DesignToken)token).UniformlyPaddingMD,
             static (token, value) => ((DesignToken)token).UniformlyPaddingMD = (double)value!,
-            static token => (object?)ThemeResourceValue.Project(((DesignToken)token).UniformlyPaddingMD));
+            static token => ThemeResourceValue.Project(((DesignToken)token).UniformlyPaddingMD));
     }
 
     internal static TokenDescriptor CreateGlobalTokenDescriptor_UniformlyPaddingSM()
@@ -168,12 +168,12 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             247,
             TokenStage.Extended,
             typeof(double),
-            (object)SharedTokenKind.UniformlyPaddingSM,
-            static value => (object?)ThemeTokenValueParser.Parse<double>(value),
+            SharedTokenKind.UniformlyPaddingSM,
+            static value => ThemeTokenValueParser.Parse<double>(value),
             static value => ThemeTokenValueFormatter.Format((double)value!),
             static token => ((DesignToken)token).UniformlyPaddingSM,
             static (token, value) => ((DesignToken)token).UniformlyPaddingSM = (double)value!,
-            static token => (object?)ThemeResourceValue.Project(((DesignToken)token).UniformlyPaddingSM));
+            static token => ThemeResourceValue.Project(((DesignToken)token).UniformlyPaddingSM));
     }
 
     internal static TokenDescriptor CreateGlobalTokenDescriptor_UniformlyPaddingXL()
@@ -183,12 +183,12 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             248,
             TokenStage.Extended,
             typeof(double),
-            (object)SharedTokenKind.UniformlyPaddingXL,
-            static value => (object?)ThemeTokenValueParser.Parse<double>(value),
+            SharedTokenKind.UniformlyPaddingXL,
+            static value => ThemeTokenValueParser.Parse<double>(value),
             static value => ThemeTokenValueFormatter.Format((double)value!),
             static token => ((DesignToken)token).UniformlyPaddingXL,
             static (token, value) => ((DesignToken)token).UniformlyPaddingXL = (double)value!,
-            static token => (object?)ThemeResourceValue.Project(((DesignToken)token).UniformlyPaddingXL));
+            static token => ThemeResourceValue.Project(((DesignToken)token).UniformlyPaddingXL));
     }
 
     internal static TokenDescriptor CreateGlobalTokenDescriptor_UniformlyPaddingXS()
@@ -198,12 +198,12 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             249,
             TokenStage.Extended,
             typeof(double),
-            (object)SharedTokenKind.UniformlyPaddingXS,
-            static value => (object?)ThemeTokenValueParser.Parse<double>(value),
+            SharedTokenKind.UniformlyPaddingXS,
+            static value => ThemeTokenValueParser.Parse<double>(value),
             static value => ThemeTokenValueFormatter.Format((double)value!),
             static token => ((DesignToken)token).UniformlyPaddingXS,
             static (token, value) => ((DesignToken)token).UniformlyPaddingXS = (double)value!,
-            static token => (object?)ThemeResourceValue.Project(((DesignToken)token).UniformlyPaddingXS));
+            static token => ThemeResourceValue.Project(((DesignToken)token).UniformlyPaddingXS));
     }
 
     internal static TokenDescriptor CreateGlobalTokenDescriptor_UniformlyPaddingXXS()
@@ -213,12 +213,12 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             250,
             TokenStage.Extended,
             typeof(double),
-            (object)SharedTokenKind.UniformlyPaddingXXS,
-            static value => (object?)ThemeTokenValueParser.Parse<double>(value),
+            SharedTokenKind.UniformlyPaddingXXS,
+            static value => ThemeTokenValueParser.Parse<double>(value),
             static value => ThemeTokenValueFormatter.Format((double)value!),
             static token => ((DesignToken)token).UniformlyPaddingXXS,
             static (token, value) => ((DesignToken)token).UniformlyPaddingXXS = (double)value!,
-            static token => (object?)ThemeResourceValue.Project(((DesignToken)token).UniformlyPaddingXXS));
+            static token => ThemeResourceValue.Project(((DesignToken)token).UniformlyPaddingXXS));
     }
 
     internal static TokenDescriptor CreateGlobalTokenDescriptor_WaveAnimationRange()
@@ -228,12 +228,12 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             251,
             TokenStage.Extended,
             typeof(double),
-            (object)SharedTokenKind.WaveAnimationRange,
-            static value => (object?)ThemeTokenValueParser.Parse<double>(value),
+            SharedTokenKind.WaveAnimationRange,
+            static value => ThemeTokenValueParser.Parse<double>(value),
             static value => ThemeTokenValueFormatter.Format((double)value!),
             static token => ((DesignToken)token).WaveAnimationRange,
             static (token, value) => ((DesignToken)token).WaveAnimationRange = (double)value!,
-            static token => (object?)ThemeResourceValue.Project(((DesignToken)token).WaveAnimationRange));
+            static token => ThemeResourceValue.Project(((DesignToken)token).WaveAnimationRange));
     }
 
     internal static TokenDescriptor CreateGlobalTokenDescriptor_WaveStartOpacity()
@@ -243,12 +243,12 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             252,
             TokenStage.Extended,
             typeof(double),
-            (object)SharedTokenKind.WaveStartOpacity,
-            static value => (object?)ThemeTokenValueParser.Parse<double>(value),
+            SharedTokenKind.WaveStartOpacity,
+            static value => ThemeTokenValueParser.Parse<double>(value),
             static value => ThemeTokenValueFormatter.Format((double)value!),
             static token => ((DesignToken)token).WaveStartOpacity,
             static (token, value) => ((DesignToken)token).WaveStartOpacity = (double)value!,
-            static token => (object?)ThemeResourceValue.Project(((DesignToken)token).WaveStartOpacity));
+            static token => ThemeResourceValue.Project(((DesignToken)token).WaveStartOpacity));
     }
 
     internal static TokenDescriptor CreateGlobalTokenDescriptor_ZIndexBase()
@@ -258,12 +258,12 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             253,
             TokenStage.SeedCore,
             typeof(int),
-            (object)SharedTokenKind.ZIndexBase,
-            static value => (object?)ThemeTokenValueParser.Parse<int>(value),
+            SharedTokenKind.ZIndexBase,
+            static value => ThemeTokenValueParser.Parse<int>(value),
             static value => ThemeTokenValueFormatter.Format((int)value!),
             static token => ((DesignToken)token).ZIndexBase,
             static (token, value) => ((DesignToken)token).ZIndexBase = (int)value!,
-            static token => (object?)ThemeResourceValue.Project(((DesignToken)token).ZIndexBase));
+            static token => ThemeResourceValue.Project(((DesignToken)token).ZIndexBase));
     }
 
     internal static TokenDescriptor CreateGlobalTokenDescriptor_ZIndexPopupBase()
@@ -273,11 +273,11 @@ internal static partial class GeneratedThemeSchemaDescriptorFactory
             254,
             TokenStage.SeedCore,
             typeof(int),
-            (object)SharedTokenKind.ZIndexPopupBase,
-            static value => (object?)ThemeTokenValueParser.Parse<int>(value),
+            SharedTokenKind.ZIndexPopupBase,
+            static value => ThemeTokenValueParser.Parse<int>(value),
             static value => ThemeTokenValueFormatter.Format((int)value!),
             static token => ((DesignToken)token).ZIndexPopupBase,
             static (token, value) => ((DesignToken)token).ZIndexPopupBase = (int)value!,
-            static token => (object?)ThemeResourceValue.Project(((DesignToken)token).ZIndexPopupBase));
+            static token => ThemeResourceValue.Project(((DesignToken)token).ZIndexPopupBase));
     }
 }
