@@ -4,7 +4,7 @@ namespace DalreLix.Generated.DalreLixCore;
 internal static partial class GeneratedThemeSchemaDescriptorFactory
 {
     /// <summary>
-    /// Class-level note: each factory here builds one global token descriptor, with arguments in a
+    /// Each factory here builds one global token descriptor, with arguments in a
     /// fixed order: name, index, stage, value type, resource key, parse, format, read, write and
     /// publish. All factories in this class keep that positional order, so reordering the arguments
     /// in one method would silently swap its meaning with the others.
